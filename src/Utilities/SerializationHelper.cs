@@ -7,9 +7,9 @@ namespace FreeScheduleMaker.Utilities
 {
     public static class SerializationHelper
     {
-        private static string strDefaultFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\FreeScheduleMaker"; 
+        private static string strDefaultFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "FreeScheduleMaker"); 
 
-        private static string strDefaultProject = strDefaultFolder + @"\project.fsm";
+        private static string strDefaultProject = Path.Combine(strDefaultFolder, "project.fsm");
        
         public static string SerializeObject(object obj)
         {

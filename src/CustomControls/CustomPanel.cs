@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace FreeScheduleMaker.CustomControls
+{
+    public class CustomPanel : Panel
+    {
+    }
+}
