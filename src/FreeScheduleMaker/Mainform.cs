@@ -292,7 +292,14 @@ namespace FreeScheduleMaker
         private void MainForm_Load(object sender, EventArgs e)
         {
             Utilities.Globals.frmMain = this;
-            FreeScheduleMaker.Utilities.SerializationHelper.LoadDefaultProject();
+            try
+            {
+                FreeScheduleMaker.Utilities.SerializationHelper.LoadDefaultProject();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
           
             FillData();
 
@@ -307,7 +314,7 @@ namespace FreeScheduleMaker
 
         private void grid1_DoubleClick(object sender, EventArgs e)
         {
-            if (grid1.Selection.ActivePosition.Row >= 3)
+            if (grid1.Selection.ActivePosition.Row >= 3 && grid1[grid1.Selection.ActivePosition.Row, 0] != null)
             {
                 // Column 0 should be activity name
                 string strActivityName = grid1[grid1.Selection.ActivePosition.Row, 0].DisplayText;
@@ -402,7 +409,15 @@ namespace FreeScheduleMaker
 
             if (dlgOpen.ShowDialog() == DialogResult.OK)
             {
-                Utilities.SerializationHelper.LoadProject(dlgOpen.FileName);
+                try
+                {
+                    Utilities.SerializationHelper.LoadProject(dlgOpen.FileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
                 FillSchedule(DateTime.Now.Month, DateTime.Now.Year);
                 FillData();
             }

@@ -49,6 +49,7 @@ namespace FreeScheduleMaker.Objects
         {
             ID = Utilities.Globals.GetNewGUID();
             Shifts = new List<string>();
+            AssignedShifts = new List<AssignedShift>();
             //setup default rules
             AvailabilityRule1Enabled = false;
             AvailabilityRule1HoursWorkModifier = "a minimum of";

@@ -136,7 +136,7 @@ namespace FreeScheduleMaker.Objects
             if (objCheckActivity == null)
                 Activities.Add(objActivity);
             else
-                objCheckActivity = objActivity;
+                Activities[Activities.IndexOf(objCheckActivity)] = objActivity;
         }
 
         public void UpdateEmployee(Employee objEmployee)
@@ -149,7 +149,7 @@ namespace FreeScheduleMaker.Objects
             }
             else
             {
-                objCheckEmployee = objEmployee;
+                Employees[Employees.IndexOf(objCheckEmployee)] = objEmployee;
             }
 
         }
@@ -164,7 +164,7 @@ namespace FreeScheduleMaker.Objects
             }
             else
             {
-                objCheckShift = objShift;
+                Shifts[Shifts.IndexOf(objCheckShift)] = objShift;
             }
         }
 
@@ -179,7 +179,7 @@ namespace FreeScheduleMaker.Objects
             }
             else
             {
-                objCheckHoliday = objHoliday;
+                Holidays[Holidays.IndexOf(objCheckHoliday)] = objHoliday;
             }
         }
 

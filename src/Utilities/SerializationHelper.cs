@@ -60,10 +60,12 @@ namespace FreeScheduleMaker.Utilities
             xmlDoc.XmlResolver = null;
             xmlDoc.Load(FileName);
 
-            Globals.objProject = (FreeScheduleMaker.Objects.Project)SerializationHelper.DeserializeObject(xmlDoc.OuterXml, Globals.objProject.GetType());
+            FreeScheduleMaker.Objects.Project objProject = (FreeScheduleMaker.Objects.Project)SerializationHelper.DeserializeObject(xmlDoc.OuterXml, Globals.objProject.GetType());
 
-            if (Globals.objProject == null)
-                Globals.objProject = new FreeScheduleMaker.Objects.Project();
+            if (objProject == null)
+                throw new InvalidDataException(FileName + " is not a Free Schedule Maker schedule.");
+
+            Globals.objProject = objProject;
 
 
         }

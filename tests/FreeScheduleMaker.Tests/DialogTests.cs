@@ -140,6 +140,10 @@ namespace FreeScheduleMaker.Tests
 
                 grid1.Selection.Focus(new Position(3, 3), true);
                 Assert.False(Answer<AssignedShiftForm>(() => Call(frmMain, "grid1_DoubleClick", grid1, EventArgs.Empty), frmDay => frmDay.Close()));
+
+                // the empty row below the last activity
+                grid1.Selection.Focus(new Position(4, 2), true);
+                Assert.False(Answer<AssignedShiftForm>(() => Call(frmMain, "grid1_DoubleClick", grid1, EventArgs.Empty), frmDay => frmDay.Close()));
             }
         }
 
@@ -164,6 +168,9 @@ namespace FreeScheduleMaker.Tests
                 }));
                 Assert.Same(objEmployee, Globals.objProject.GetEmployeeByName("Ann Park"));
                 Assert.Single(Globals.objProject.Employees);
+
+                objEmployee.AddShift(new DateTime(2027, 3, 1), "Early", "06:00", "14:00");
+                Assert.Equal("Early", objEmployee.GetAssignedShiftByDate(new DateTime(2027, 3, 1)).ShiftName);
             }
         }
 

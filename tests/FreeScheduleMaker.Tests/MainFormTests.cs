@@ -50,6 +50,14 @@ namespace FreeScheduleMaker.Tests
 
             using (MainForm frmMain = StartMainForm())
                 Assert.Equal("Night Watch", Get<Grid>(frmMain, "grid1")[3, 0].DisplayText);
+
+            // a default project that is no schedule is reported, and the month still shows
+            File.WriteAllText(strDefaultProject, "<Schedule />");
+            Globals.objProject = new Project();
+            MainForm frmUnreadable = null;
+            Assert.True(Answer(() => frmUnreadable = StartMainForm(), "MessageBoxForm", mbError => ClickButton(mbError, "OK")));
+            using (frmUnreadable)
+                Assert.Equal(DateTime.DaysInMonth(dtToday.Year, dtToday.Month) + 1, Get<Grid>(frmUnreadable, "grid1").Columns.Count);
         }
 
         [Fact]
@@ -145,13 +153,7 @@ namespace FreeScheduleMaker.Tests
             using (MainForm frmMain = StartMainForm())
             {
                 Grid grid1 = Get<Grid>(frmMain, "grid1");
-                bool blnAsked = Answer(() => Call(frmMain, "btnExport_Click", null, EventArgs.Empty), "DialogForm", dlgSave =>
-                {
-                    foreach (Control objControl in dlgSave.Controls)
-                        if (objControl is ComboBox && ((ComboBox)objControl).DropDownStyle == ComboBoxStyle.DropDown)
-                            objControl.Text = strFile;
-                    ClickButton(dlgSave, "Save");
-                });
+                bool blnAsked = Answer(() => Call(frmMain, "btnExport_Click", null, EventArgs.Empty), "DialogForm", dlgSave => ChooseFile(dlgSave, strFile, "Save"));
                 Assert.True(blnAsked);
 
                 int intWidth = 0;

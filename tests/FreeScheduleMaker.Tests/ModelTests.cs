@@ -52,11 +52,46 @@ namespace FreeScheduleMaker.Tests
                 Assert.Equal("Late", grid1[4, 2].DisplayText);
                 Assert.Equal(Color.FromArgb(12, 34, 56).ToArgb(), grid1[4, 2].View.BackColor.ToArgb());
 
+                string strOther = Path.Combine(strConfigFolder, "other.fsm");
+                File.WriteAllText(strOther, "<Schedule />");
+                Assert.True(Answer(() => Answer(() => Call(frmMain, "btnOpen_Click", null, EventArgs.Empty), "DialogForm", dlgOpen => ChooseFile(dlgOpen, strOther, "Open")),
+                    "MessageBoxForm", mbError => ClickButton(mbError, "OK")));
+                Assert.Same(objProject, Globals.objProject);
+                Assert.Equal("Late", grid1[4, 2].DisplayText);
+
                 Call(frmMain, "btnNew_Click", null, EventArgs.Empty);
                 Assert.Empty(Globals.objProject.Activities);
                 Assert.Empty(Globals.objProject.Shifts);
                 Assert.Null(grid1[3, 0]);
             }
+        }
+
+        [Fact]
+        public void AnUpdateWithAnotherObjectOfTheSameIdReplacesTheStoredOne()
+        {
+            Project objProject = Globals.objProject;
+            Activity objActivity = new Activity { Name = "Kitchen" };
+            Employee objEmployee = new Employee { FirstName = "Ann" };
+            Shift objShift = new Shift { Name = "Early" };
+            Holiday objHoliday = new Holiday { Name = "Founders Day" };
+            objProject.UpdateActivity(objActivity);
+            objProject.UpdateEmployee(objEmployee);
+            objProject.UpdateShift(objShift);
+            objProject.UpdateHoliday(objHoliday);
+
+            Activity objNewActivity = new Activity { ID = objActivity.ID, Name = "Bakery" };
+            Employee objNewEmployee = new Employee { ID = objEmployee.ID, FirstName = "Anna" };
+            Shift objNewShift = new Shift { ID = objShift.ID, Name = "Late" };
+            Holiday objNewHoliday = new Holiday { ID = objHoliday.ID, Name = "Harvest Day" };
+            objProject.UpdateActivity(objNewActivity);
+            objProject.UpdateEmployee(objNewEmployee);
+            objProject.UpdateShift(objNewShift);
+            objProject.UpdateHoliday(objNewHoliday);
+
+            Assert.Same(objNewActivity, Assert.Single(objProject.Activities));
+            Assert.Same(objNewEmployee, Assert.Single(objProject.Employees));
+            Assert.Same(objNewShift, Assert.Single(objProject.Shifts));
+            Assert.Same(objNewHoliday, Assert.Single(objProject.Holidays));
         }
 
         [Fact]

@@ -93,6 +93,15 @@ namespace FreeScheduleMaker.Tests
             return blnShown;
         }
 
+        /// <summary>Types the file name into an open file dialog and clicks its button (Open or Save).</summary>
+        protected static void ChooseFile(Form dlgFile, string strFile, string strButton)
+        {
+            foreach (Control objControl in dlgFile.Controls)
+                if (objControl is ComboBox && ((ComboBox)objControl).DropDownStyle == ComboBoxStyle.DropDown)
+                    objControl.Text = strFile;
+            ClickButton(dlgFile, strButton);
+        }
+
         /// <summary>Clicks the button of an open form whose text (without its mnemonic) is strText.</summary>
         protected static bool ClickButton(Control objParent, string strText)
         {
