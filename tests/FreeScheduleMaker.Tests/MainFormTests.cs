@@ -183,6 +183,12 @@ namespace FreeScheduleMaker.Tests
                 Process.Start(new ProcessStartInfo("chmod", "+x \"" + strProgram + "\"") { UseShellExecute = false }).WaitForExit();
             }
 
+            // each program runs apart: wait for the first to record before the second starts, so the order holds
+            Action<int> WaitForRecords = intCount =>
+            {
+                for (int i = 0; i < 100 && (!File.Exists(strOpened) || File.ReadAllLines(strOpened).Length < intCount); i++)
+                    Thread.Sleep(50);
+            };
             string strOldFolder = Environment.CurrentDirectory;
             Environment.CurrentDirectory = strSite;
             try
@@ -190,6 +196,7 @@ namespace FreeScheduleMaker.Tests
                 using (MainForm frmMain = StartMainForm())
                 {
                     Call(frmMain, "jalleTixToolStripMenuItem_Click", null, EventArgs.Empty);
+                    WaitForRecords(1);
                     LinkLabel linkLabel1 = Get<LinkLabel>(frmMain, "linkLabel1");
                     Call(frmMain, "linkLabel1_LinkClicked", linkLabel1, new LinkLabelLinkClickedEventArgs(linkLabel1.Links[0]));
                 }
@@ -199,8 +206,7 @@ namespace FreeScheduleMaker.Tests
                 Environment.CurrentDirectory = strOldFolder;
             }
 
-            for (int i = 0; i < 100 && (!File.Exists(strOpened) || File.ReadAllLines(strOpened).Length < 2); i++)
-                Thread.Sleep(50);
+            WaitForRecords(2);
             Assert.Equal(new[] { strSite + "/http://www.brightfield.example", strSite + "/www.brightfield.example " }, File.ReadAllLines(strOpened));
         }
     }
